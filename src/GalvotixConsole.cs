@@ -26,7 +26,7 @@ namespace SyriDor
             {
                 try
                 {
-                    GalvotixConsole thread = new GalvotixConsole();
+                    new GalvotixConsole();
                 }
                 catch (System.Threading.ThreadAbortException)
                 {
