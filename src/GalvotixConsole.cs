@@ -58,7 +58,7 @@ namespace SyriDor
             float hrana = Convert.ToSingle(Console.ReadLine());
 
             // Very large edges overflow to infinity, e.g. 1e13 cubed exceeds float's range.
-            float objem = ((hrana * hrana) * hrana);
+            float objem = hrana * hrana * hrana;
             Console.WriteLine("Vysledek je:" + objem);
             XConsoleUtility.WaitForKey();
         }
