@@ -53,7 +53,7 @@ namespace SyriDor
         {
             XConsoleUtility.Write("Zadej hranu krychle:");
             // Convert.ToSingle parses with the current culture, so the decimal separator depends
-            // on it; empty input gives 0, while text that is not a number throws FormatException,
+            // on it; end of input gives 0, while an empty line or a non-number throws FormatException,
             // which Main prints when no debugger is attached.
             float hrana = Convert.ToSingle(Console.ReadLine());
 
